@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ZenriVel.Tray.ControllerSetup
+{
+    /// <summary>
+    /// Interaction logic for NetworkScan.xaml
+    /// </summary>
+    public partial class NetworkScan : UserControl
+    {
+        /// <summary>
+        /// Builds the controls declared in the XAML, so it must run before any named element is
+        /// used.
+        /// </summary>
+        public NetworkScan()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using ZenriVel.Tray.General;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace ZenriVel.Tray.Networks
+{
+    /// <summary>
+    /// Interaction logic for NetworksListView.xaml
+    /// </summary>
+    public partial class NetworksListView : UserControl
+    {
+        public NetworksListView()
+        {
+            InitializeComponent();
+        }
+
+        //Will DoubleClick to edit
+        private void OnMouseDoubleClick(object sender, MouseButtonEventArgs r)
+        {
+            // If the DataContext is not a NetworksListViewModel, the double-click is ignored.
+            var NetworksListViewModel = this.DataContext as NetworksListViewModel;
+            if (NetworksListViewModel != null)
+            {
+                // The selected item, possibly null, goes to CanExecute first, so a disallowed edit
+                // never runs.
+                if (NetworksListViewModel.EditNetworkCmd.CanExecute(NetworkListBox.SelectedItem))
+                {
+                    NetworksListViewModel.EditNetworkCmd.Execute(NetworkListBox.SelectedItem);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using MahApps.Metro.IconPacks;
+
+using System.Windows.Controls;
+
+namespace ZenriVel.Tray.ShowControl
+{
+	/// <summary>
+	/// Interaction logic for PauseOrStopShowView.xaml
+	/// </summary>
+	public partial class PauseOrStopShowView : UserControl
+    {
+        public PauseOrStopShowView()
+        {
+            // Loads the XAML markup; named elements are null before this call.
+            InitializeComponent();
+        }
+    }
+}
