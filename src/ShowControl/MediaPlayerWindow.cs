@@ -311,7 +311,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
     /// <param name="e">The event arguments.</param>
     private void MediaElement_MediaOpened(object sender, RoutedEventArgs e)
     {
-        var naturalLength = mediaElement.NaturalDuration.TimeSpan.ToString();
+        var naturalLength = mediaElement.NaturalDuration.ToString();
 
         m_logger?.LogInformation("{Now:O}: Media Opened. Filename='{Filename}'. Natural Length: '{NaturalLength}'.",
             DateTime.Now, mediaElement.Source, naturalLength);
@@ -518,7 +518,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
             // Reloads only when a path was remembered but the element has no source.
             if (mediaElement.Source is null && !string.IsNullOrEmpty(MediaFilepath))
             {
-                m_logger?.LogInformation("{Now:O}: Media File '{Filename}' is not loaded. Reloading", DateTime.Now, mediaElement.Source);
+                m_logger?.LogInformation("{Now:O}: Media File '{Filename}' is not loaded. Reloading", DateTime.Now, MediaFilepath);
                 OpenMediaFile(MediaFilepath);
             }
         });
