@@ -48,7 +48,7 @@ public static class TimeUtilities
             .Select(format.GetAbbreviatedDayName)
             .ToList();
 
-        return names.Count == 0 ? Resources.NoDays : string.Join(culture.TextInfo.ListSeparator + " ", names);
+        return string.Join(culture.TextInfo.ListSeparator + " ", names);
     }
 
     /// <summary>
