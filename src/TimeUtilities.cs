@@ -45,8 +45,7 @@ public static class TimeUtilities
         DateTimeFormatInfo format = culture.DateTimeFormat;
         var names = days.Distinct()
             .OrderBy(day => ((int)day - (int)format.FirstDayOfWeek + 7) % 7)
-            .Select(format.GetAbbreviatedDayName)
-            .ToList();
+            .Select(format.GetAbbreviatedDayName);
 
         return string.Join(culture.TextInfo.ListSeparator + " ", names);
     }
