@@ -438,7 +438,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
     {
         // do not allow closing. just hide
         e.Cancel = true;
-        Hide();
+        SetWindowVisible(false);
     }
 
     #endregion
@@ -479,10 +479,10 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
     public void OpenMediaFile(string mediaFilename)
     {
         // Ordinal, case-sensitive comparison. Opening the same path again keeps Length and the
-        // opened and error flags.
+        // opened and error flags; the element is stopped either way.
+        MediaState = LorMediaState.Stopped;
         if (!string.Equals(mediaFilename, MediaFilepath))
         {
-            MediaState = LorMediaState.Stopped;
             MediaFilepath = mediaFilename;
             Length = null;
             IsMediaOpened = false;
@@ -662,6 +662,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
             // once.
             HasMediaError = false;
 
+            var wasMuted = IsMuted;
             IsMuted = true;
             // Runs inside InvokeIfRequired on the UI thread, so OpenMediaFile's InvokeAsync sets
             // Source immediately rather than queueing it behind this loop.
@@ -688,7 +689,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
             // On the UI thread this completes synchronously, so playback is stopped before
             // returning.
             _ = StopAsync();
-            IsMuted = false;
+            IsMuted = wasMuted;
 
             return centiseconds;
         });

@@ -51,12 +51,10 @@ namespace ZenriVel.Tray.ShowControl
                                 };
                             } else if(state == PlaybackState.Paused)
                             {
-                                // Paused shows the same icon as playing. Only stopped and locked
-                                // get distinct icons.
                                 control.Content = new PackIconFontAwesome()
                                 {
                                     Width = 12,
-                                    Kind = PackIconFontAwesomeKind.PlaySolid
+                                    Kind = PackIconFontAwesomeKind.PauseSolid
                                 };
                             } else if(countdown > 0)
                             {

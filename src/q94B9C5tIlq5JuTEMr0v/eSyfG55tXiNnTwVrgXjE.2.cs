@@ -779,6 +779,10 @@ namespace q94B9C5tIlq5JuTEMr0v
                         }
                         case eSyfG55tXiNnTwVrgXjE.xyqBur5SUO9ScJFUpih1.Key:
                         {
+                            if (section == null)
+                            {
+                                throw new eSyfG55tXiNnTwVrgXjE.IniParseException(reader, "Key found before any section.");
+                            }
                             section.VKd5jvXOLQy(reader.Name, reader.tQpePsSYQl(), reader.Fjmed1UqfR());
                             break;
                         }

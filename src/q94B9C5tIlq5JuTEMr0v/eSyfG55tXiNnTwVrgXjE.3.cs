@@ -243,24 +243,30 @@ namespace q94B9C5tIlq5JuTEMr0v
 
                 // Both branches write the project built with both options off. One writes the
                 // plain document, the other writes the encoded bytes from GetProjectBytes.
-                if (encoded == false)
+                try
                 {
-                    bto5c3FoBoT(false, false).M2r5SAX7Hu2(projectPath);
+                    if (encoded == false)
+                    {
+                        bto5c3FoBoT(false, false).M2r5SAX7Hu2(projectPath);
+                    }
+                    else
+                    {
+                        byte[] data = GetProjectBytes();
+                        System.IO.FileStream file = new System.IO.FileStream(projectPath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
+                        file.Write(data, 0, data.Length);
+                        file.Close();
+                    }
                 }
-                else
+                finally
                 {
-                    byte[] data = GetProjectBytes();
-                    System.IO.FileStream file = new System.IO.FileStream(projectPath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
-                    file.Write(data, 0, data.Length);
-                    file.Close();
+                    // Put back the absolute paths that were swapped for relative ones before writing.
+                    zN85sSJJhjj = savedN85;
+                    CAv5ccRsYUP = savedCAv;
+                    VlH5sWxuhxl = savedVlH;
+                    wKV5sEAmkeO = savedWKV;
+                    jQT5csg0Tdm = savedJQT;
+                    rUj5ci0h62P = savedRUj;
                 }
-                // Put back the absolute paths that were swapped for relative ones before writing.
-                zN85sSJJhjj = savedN85;
-                CAv5ccRsYUP = savedCAv;
-                VlH5sWxuhxl = savedVlH;
-                wKV5sEAmkeO = savedWKV;
-                jQT5csg0Tdm = savedJQT;
-                rUj5ci0h62P = savedRUj;
             }
         }
     }

@@ -22,7 +22,7 @@ public abstract class PackIconBase<TKind> : TextBlock where TKind : struct, Enum
     }
 }
 
-public enum PackIconFontAwesomeKind { QuestionSolid, CheckCircleSolid, TimesCircleSolid, StopSolid, PlaySolid, LockSolid }
+public enum PackIconFontAwesomeKind { QuestionSolid, CheckCircleSolid, TimesCircleSolid, StopSolid, PlaySolid, PauseSolid, LockSolid }
 
 public enum PackIconMaterialKind { VolumeOff, AlertTriangleOutline }
 

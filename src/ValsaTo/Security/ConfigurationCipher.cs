@@ -95,7 +95,7 @@ namespace ValsaTo.Security
 
       byte[] encrypted = Encrypt(memoryStream, true);
 
-      Directory.CreateDirectory(Path.GetDirectoryName(path));
+      Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
       FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
 
       fileStream.Write(encrypted, 0, encrypted.Length);
@@ -113,6 +113,11 @@ namespace ValsaTo.Security
       memoryStream.Write(fileBytes, 0, fileBytes.Length);
 
       byte[] decrypted = Decrypt(memoryStream, true);
+      // Decrypt gives a one-byte array when it fails; Unicode text always has an even length.
+      if (decrypted.Length == 1)
+      {
+        throw new CryptographicException();
+      }
 
       return Encoding.Unicode.GetString(decrypted, 0, decrypted.Length);
     }
@@ -467,7 +472,7 @@ namespace ValsaTo.Security
         output.Close();
         cryptoStream.Close();
 
-        return output;
+        return new MemoryStream(output.ToArray());
       }
       catch { }
       return null;
