@@ -3,8 +3,6 @@ using System.Windows.Controls;
 
 using MahApps.Metro.IconPacks;
 
-using System.Windows.Controls;
-
 namespace ZenriVel.Tray.ShowControl
 {
 	/// <summary>
