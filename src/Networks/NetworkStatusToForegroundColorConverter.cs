@@ -13,9 +13,8 @@ namespace ZenriVel.Tray.Networks
     {
         public object Convert(object source, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (source is CommunicationStatus)
+            if (source is CommunicationStatus status)
             {
-                var status = (CommunicationStatus)source;
                 if (status == CommunicationStatus.OK)
                 {
                     return Brushes.Green;

@@ -20,9 +20,8 @@ namespace ZenriVel.Tray.Networks
                 Kind = PackIconFontAwesomeKind.QuestionSolid
             };
 
-            if (value is CommunicationStatus)
+            if (value is CommunicationStatus status)
             {
-                var status = (CommunicationStatus)value;
                 if (status == CommunicationStatus.OK)
                 {
                     icon.Kind = PackIconFontAwesomeKind.CheckCircleSolid;

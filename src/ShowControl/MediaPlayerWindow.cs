@@ -92,7 +92,7 @@ public partial class MediaPlayerWindow : AppWindow, ILorMediaPlayer
                 m_Volume = value;
                 // Clamped only when applied: 150 plays at 1.0 and -5 at 0.0. The getter still
                 // returns the value as it was set.
-                this.InvokeAsync(() => mediaElement.Volume = ((double)MathUtils.Clamp(value, 0, 100) / 100D));
+                this.InvokeAsync(() => mediaElement.Volume = MathUtils.Clamp(value, 0, 100) / 100D);
             }
         }
     }

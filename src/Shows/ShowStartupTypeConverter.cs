@@ -15,7 +15,7 @@ namespace ZenriVel.Tray.Shows {
       if (trigger != null) {
         // A trigger without a name is described by its network name, unit name and input number.
         if (string.IsNullOrEmpty(trigger.Name)) {
-          string networkName = DotNetShared.NetworkPreferences.Instance.GetLorNetName((int)trigger.Network);
+          string networkName = DotNetShared.NetworkPreferences.Instance.GetLorNetName(trigger.Network);
           string unitName = DotNetShared.NetworkPreferences.UnitNameLOR(true, trigger.UnitId);
           triggerDescription = string.Format(Resources.TriggerDescriptionFormatString, networkName, unitName, trigger.InputNumber);
         } else {
