@@ -16,17 +16,17 @@ namespace ZenriVel.Tray.Networks
         }
 
         //Will DoubleClick to edit
-        private void OnMouseDoubleClick(object sender, MouseButtonEventArgs r)
+        private void OnMouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             // If the DataContext is not a NetworksListViewModel, the double-click is ignored.
-            var NetworksListViewModel = this.DataContext as NetworksListViewModel;
-            if (NetworksListViewModel != null)
+            var viewModel = this.DataContext as NetworksListViewModel;
+            if (viewModel != null)
             {
                 // The selected item, possibly null, goes to CanExecute first, so a disallowed edit
                 // never runs.
-                if (NetworksListViewModel.EditNetworkCmd.CanExecute(NetworkListBox.SelectedItem))
+                if (viewModel.EditNetworkCmd.CanExecute(NetworkListBox.SelectedItem))
                 {
-                    NetworksListViewModel.EditNetworkCmd.Execute(NetworkListBox.SelectedItem);
+                    viewModel.EditNetworkCmd.Execute(NetworkListBox.SelectedItem);
                 }
             }
         }
