@@ -181,17 +181,13 @@ namespace ValsaTo.Security
     {
       try
       {
-        byte[] ivBytes = iv;
-        byte[] keyBytes = key;
-
         SymmetricAlgorithm algorithm = qibjRE5MTul4vO7wCT9Q.Lvpj8k5UzgoNjqN98QWf.x8p5Ml7AXKM();
         algorithm.Mode = CipherMode.CBC;
-        ICryptoTransform transform = algorithm.CreateEncryptor(keyBytes, ivBytes);
+        ICryptoTransform transform = algorithm.CreateEncryptor(key, iv);
 
         MemoryStream output = new MemoryStream();
         CryptoStream cryptoStream = new CryptoStream(output, transform, CryptoStreamMode.Write);
-        byte[] input = data;
-        cryptoStream.Write(input, 0, input.Length);
+        cryptoStream.Write(data, 0, data.Length);
         cryptoStream.FlushFinalBlock();
 
         byte[] result = output.ToArray();
@@ -235,8 +231,7 @@ namespace ValsaTo.Security
         MemoryStream output = new MemoryStream();
         CryptoStream cryptoStream = new CryptoStream(output, transform, CryptoStreamMode.Write);
 
-        byte[] input = data;
-        cryptoStream.Write(input, 0, input.Length);
+        cryptoStream.Write(data, 0, data.Length);
         cryptoStream.FlushFinalBlock();
 
         byte[] result = output.ToArray();
@@ -258,7 +253,6 @@ namespace ValsaTo.Security
           ivText = alternateIv;
         }
 
-        byte[] keyBytes = key;
         byte[] iv = new byte[ivText.Length];
         for (int i = 0; i < ivText.Length; i++)
         {
@@ -267,7 +261,7 @@ namespace ValsaTo.Security
 
         SymmetricAlgorithm algorithm = qibjRE5MTul4vO7wCT9Q.Lvpj8k5UzgoNjqN98QWf.x8p5Ml7AXKM();
         algorithm.Mode = CipherMode.CBC;
-        ICryptoTransform transform = algorithm.CreateEncryptor(keyBytes, iv);
+        ICryptoTransform transform = algorithm.CreateEncryptor(key, iv);
         MemoryStream output = new MemoryStream();
         CryptoStream cryptoStream = new CryptoStream(output, transform, CryptoStreamMode.Write);
         byte[] data = input.ToArray();
@@ -355,7 +349,6 @@ namespace ValsaTo.Security
           ivText = alternateIv;
         }
 
-        byte[] keyBytes = key;
         byte[] iv = new byte[ivText.Length];
         for (int i = 0; i < ivText.Length; i++)
         {
@@ -364,7 +357,7 @@ namespace ValsaTo.Security
 
         SymmetricAlgorithm algorithm = qibjRE5MTul4vO7wCT9Q.Lvpj8k5UzgoNjqN98QWf.x8p5Ml7AXKM();
         algorithm.Mode = CipherMode.CBC;
-        ICryptoTransform transform = algorithm.CreateDecryptor(keyBytes, iv);
+        ICryptoTransform transform = algorithm.CreateDecryptor(key, iv);
         MemoryStream output = new MemoryStream();
         CryptoStream cryptoStream = new CryptoStream(output, transform, CryptoStreamMode.Write);
         byte[] data = input.ToArray();
@@ -396,8 +389,7 @@ namespace ValsaTo.Security
         ICryptoTransform transform = algorithm.CreateEncryptor(key, iv);
         MemoryStream output = new MemoryStream();
         CryptoStream cryptoStream = new CryptoStream(output, transform, CryptoStreamMode.Write);
-        byte[] input = data;
-        cryptoStream.Write(input, 0, input.Length);
+        cryptoStream.Write(data, 0, data.Length);
         cryptoStream.FlushFinalBlock();
 
         byte[] result = output.ToArray();
